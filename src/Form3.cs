@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 
@@ -51,13 +52,18 @@ namespace MultipleScrenshots
                 sfd.AddExtension = true;
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
-                    // Matches the extension anywhere in the name, not only at the end; "a.png.txt"
-                    // passes.
-                    if (sfd.FileName.Contains(".png") | sfd.FileName.Contains(".jpg") | sfd.FileName.Contains(".jpeg") | sfd.FileName.Contains(".bmp") | sfd.FileName.Contains(".gif") | sfd.FileName.Contains(".tif") | sfd.FileName.Contains(".ico") | sfd.FileName.Contains(".pdf"))
+                    if (sfd.FileName.EndsWith(".png") | sfd.FileName.EndsWith(".jpg") | sfd.FileName.EndsWith(".jpeg") | sfd.FileName.EndsWith(".bmp") | sfd.FileName.EndsWith(".gif") | sfd.FileName.EndsWith(".tif") | sfd.FileName.EndsWith(".ico") | sfd.FileName.EndsWith(".pdf"))
                     {
-                        // Save infers no encoder from the extension, so every name gets the
-                        // bitmap's default format regardless of extension.
-                        bmp.Save(sfd.FileName);
+                        // Save infers no encoder from the extension, so it is chosen here; .ico and
+                        // .pdf have none and keep the bitmap's default PNG.
+                        bmp.Save(sfd.FileName, System.IO.Path.GetExtension(sfd.FileName) switch
+                        {
+                            ".jpg" or ".jpeg" => ImageFormat.Jpeg,
+                            ".bmp" => ImageFormat.Bmp,
+                            ".gif" => ImageFormat.Gif,
+                            ".tif" => ImageFormat.Tiff,
+                            _ => ImageFormat.Png
+                        });
                     }
                     else
                     {

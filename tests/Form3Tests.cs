@@ -50,6 +50,27 @@ namespace MultipleScrenshots.Tests
         }
 
         [Fact]
+        public void SaveWritesTheFormatOfTheExtension()
+        {
+            Capture();
+            Save("x.jpg");
+            var file = Path.Combine(folder, "x.jpg");
+            using (var image = Image.FromFile(file))
+            {
+                Assert.Equal(ImageFormat.Jpeg, image.RawFormat);
+                Assert.Equal(Screen.PrimaryScreen.Bounds.Size, image.Size);
+            }
+        }
+
+        [Fact]
+        public void SaveAddsPngToAnotherExtension()
+        {
+            Capture();
+            Save("a.png.txt");
+            Assert.Equal(new[] { Path.Combine(folder, "a.png.txt.png") }, Directory.GetFiles(folder));
+        }
+
+        [Fact]
         public void SaveWithoutCaptureSaysSoAndWritesNothing()
         {
             Environment.CurrentDirectory = folder;
