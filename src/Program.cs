@@ -8,12 +8,9 @@ namespace MultipleScrenshots
         [STAThread]
         private static void Main()
         {
-            Application.EnableVisualStyles();
             // The settings dialog comes first; "Enregistrer" and "Annuler" hide it, which ends it.
-            using (var settings = new Form2())
-            {
-                settings.ShowDialog();
-            }
+            using var settings = new Form2();
+            settings.ShowDialog();
             Application.Run(new Form3());
         }
     }

@@ -1,21 +1,32 @@
 using System;
 using System.IO;
+using System.Windows.Forms;
 using Xunit;
 using static MultipleScrenshots.Tests.Ui;
 
 namespace MultipleScrenshots.Tests
 {
-    public class Form2Tests
+    public class Form2Tests : IDisposable
     {
+        private readonly Form2 settings = new Form2();
+        private readonly string folder = NewFolder();
         private readonly string before = Environment.CurrentDirectory;
 
-        // Opens the dialog as the start does; pick runs on it, then "Sélectionner le chemin" chooses folder, then close clicks.
-        private string Run(Form2 settings, string format, string folder, string close)
+        public void Dispose()
+        {
+            settings.Dispose();
+            Environment.CurrentDirectory = before;
+            Directory.Delete(folder);
+        }
+
+        // Opens the dialog as the start does, picks the format, chooses the folder, then closes it
+        // with the button; returns the message that named the folder.
+        private string Run(string format, string close)
         {
             string message = null;
             When("Paramètres", form =>
             {
-                Control<System.Windows.Forms.ListBox>(form).SelectedItem = format;
+                Control<ListBox>(form).SelectedItem = format;
                 AnswerFolder(folder);
                 AnswerMessage("MultipleScrenshots", text => message = text);
                 Click(form, "Sélectionner le chemin");
@@ -28,45 +39,25 @@ namespace MultipleScrenshots.Tests
         [Fact]
         public void ConfirmMakesTheFolderCurrentAndKeepsTheFormat()
         {
-            var folder = NewFolder();
-            try
-            {
-                using var settings = new Form2();
-                Assert.Equal(folder + " a été sélectionné.", Run(settings, "JPG", folder, "Enregistrer"));
-                Assert.Equal(folder, Environment.CurrentDirectory);
+            Assert.Equal(folder + " a été sélectionné.", Run("JPG", "Enregistrer"));
+            Assert.Equal(folder, Environment.CurrentDirectory);
 
-                object shown = null;
-                When("Paramètres", form =>
-                {
-                    shown = Control<System.Windows.Forms.ListBox>(form).SelectedItem;
-                    Click(form, "Annuler");
-                });
-                settings.ShowDialog();
-                Assert.Equal("JPG", shown);
-            }
-            finally
+            object shown = null;
+            When("Paramètres", form =>
             {
-                Environment.CurrentDirectory = before;
-                Directory.Delete(folder);
-            }
+                shown = Control<ListBox>(form).SelectedItem;
+                Click(form, "Annuler");
+            });
+            settings.ShowDialog();
+            Assert.Equal("JPG", shown);
         }
 
         [Fact]
         public void CancelKeepsTheDirectoryAndRestoresTheFormat()
         {
-            var folder = NewFolder();
-            try
-            {
-                using var settings = new Form2();
-                Run(settings, "GIF", folder, "Annuler");
-                Assert.Equal(before, Environment.CurrentDirectory);
-                Assert.Equal("PNG", Control<System.Windows.Forms.ListBox>(settings).SelectedItem);
-            }
-            finally
-            {
-                Environment.CurrentDirectory = before;
-                Directory.Delete(folder);
-            }
+            Run("GIF", "Annuler");
+            Assert.Equal(before, Environment.CurrentDirectory);
+            Assert.Equal("PNG", Control<ListBox>(settings).SelectedItem);
         }
     }
 }
