@@ -25,10 +25,11 @@ namespace MultipleScrenshots
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            // Cancel restores the list to the last confirmed format, so a discarded pick is not
-            // shown next time the hidden dialog reopens.
+            // Cancel restores the list to the last confirmed format and the folder to the current
+            // directory, so a discarded pick is neither shown nor applied when the dialog reopens.
             Hide();
             ListBox1.SelectedItem = format;
+            CurDir = System.Environment.CurrentDirectory;
         }
 
         private void Button1_Click(object sender, EventArgs e)

@@ -52,11 +52,11 @@ namespace MultipleScrenshots
                 sfd.AddExtension = true;
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
-                    if (sfd.FileName.EndsWith(".png") | sfd.FileName.EndsWith(".jpg") | sfd.FileName.EndsWith(".jpeg") | sfd.FileName.EndsWith(".bmp") | sfd.FileName.EndsWith(".gif") | sfd.FileName.EndsWith(".tif") | sfd.FileName.EndsWith(".ico") | sfd.FileName.EndsWith(".pdf"))
+                    if (sfd.FileName.ToLowerInvariant().EndsWith(".png") | sfd.FileName.ToLowerInvariant().EndsWith(".jpg") | sfd.FileName.ToLowerInvariant().EndsWith(".jpeg") | sfd.FileName.ToLowerInvariant().EndsWith(".bmp") | sfd.FileName.ToLowerInvariant().EndsWith(".gif") | sfd.FileName.ToLowerInvariant().EndsWith(".tif") | sfd.FileName.ToLowerInvariant().EndsWith(".ico") | sfd.FileName.ToLowerInvariant().EndsWith(".pdf"))
                     {
                         // Save infers no encoder from the extension, so it is chosen here; .ico and
                         // .pdf have none and keep the bitmap's default PNG.
-                        bmp.Save(sfd.FileName, System.IO.Path.GetExtension(sfd.FileName) switch
+                        bmp.Save(sfd.FileName, System.IO.Path.GetExtension(sfd.FileName).ToLowerInvariant() switch
                         {
                             ".jpg" or ".jpeg" => ImageFormat.Jpeg,
                             ".bmp" => ImageFormat.Bmp,

@@ -58,6 +58,10 @@ namespace MultipleScrenshots.Tests
             Run("GIF", "Annuler");
             Assert.Equal(before, Environment.CurrentDirectory);
             Assert.Equal("PNG", Control<ListBox>(settings).SelectedItem);
+
+            When("Paramètres", form => Click(form, "Enregistrer"));
+            settings.ShowDialog();
+            Assert.Equal(before, Environment.CurrentDirectory);
         }
     }
 }
