@@ -52,11 +52,12 @@ namespace MultipleScrenshots
                 sfd.AddExtension = true;
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
-                    if (sfd.FileName.ToLowerInvariant().EndsWith(".png") | sfd.FileName.ToLowerInvariant().EndsWith(".jpg") | sfd.FileName.ToLowerInvariant().EndsWith(".jpeg") | sfd.FileName.ToLowerInvariant().EndsWith(".bmp") | sfd.FileName.ToLowerInvariant().EndsWith(".gif") | sfd.FileName.ToLowerInvariant().EndsWith(".tif") | sfd.FileName.ToLowerInvariant().EndsWith(".ico") | sfd.FileName.ToLowerInvariant().EndsWith(".pdf"))
+                    var name = sfd.FileName.ToLowerInvariant();
+                    if (name.EndsWith(".png") | name.EndsWith(".jpg") | name.EndsWith(".jpeg") | name.EndsWith(".bmp") | name.EndsWith(".gif") | name.EndsWith(".tif") | name.EndsWith(".ico") | name.EndsWith(".pdf"))
                     {
                         // Save infers no encoder from the extension, so it is chosen here; .ico and
                         // .pdf have none and keep the bitmap's default PNG.
-                        bmp.Save(sfd.FileName, System.IO.Path.GetExtension(sfd.FileName).ToLowerInvariant() switch
+                        bmp.Save(sfd.FileName, System.IO.Path.GetExtension(name) switch
                         {
                             ".jpg" or ".jpeg" => ImageFormat.Jpeg,
                             ".bmp" => ImageFormat.Bmp,
