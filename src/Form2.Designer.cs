@@ -140,17 +140,14 @@ namespace MultipleScrenshots
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value2 = Button1_Click;
-                var button = _Button1;
-                if (button != null)
+                if (_Button1 != null)
                 {
-                    button.Click -= value2;
+                    _Button1.Click -= Button1_Click;
                 }
                 _Button1 = value;
-                button = _Button1;
-                if (button != null)
+                if (_Button1 != null)
                 {
-                    button.Click += value2;
+                    _Button1.Click += Button1_Click;
                 }
             }
         }
@@ -167,17 +164,14 @@ namespace MultipleScrenshots
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value2 = Button2_Click;
-                var button = _Button2;
-                if (button != null)
+                if (_Button2 != null)
                 {
-                    button.Click -= value2;
+                    _Button2.Click -= Button2_Click;
                 }
                 _Button2 = value;
-                button = _Button2;
-                if (button != null)
+                if (_Button2 != null)
                 {
-                    button.Click += value2;
+                    _Button2.Click += Button2_Click;
                 }
             }
         }
@@ -196,17 +190,14 @@ namespace MultipleScrenshots
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value2 = Button3_Click;
-                var button = _Button3;
-                if (button != null)
+                if (_Button3 != null)
                 {
-                    button.Click -= value2;
+                    _Button3.Click -= Button3_Click;
                 }
                 _Button3 = value;
-                button = _Button3;
-                if (button != null)
+                if (_Button3 != null)
                 {
-                    button.Click += value2;
+                    _Button3.Click += Button3_Click;
                 }
             }
         }
